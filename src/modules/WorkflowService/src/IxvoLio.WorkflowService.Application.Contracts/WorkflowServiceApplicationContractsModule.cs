@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.WorkflowService
+{
+    public class WorkflowServiceApplicationContractsModule : AbpModule
+    {
+    }
+}
